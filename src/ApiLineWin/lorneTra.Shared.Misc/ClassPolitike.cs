@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using lorneTra.Shared.DtoAPI.Sifrarnici;
+
+
+namespace lorneTra.Shared.Misc
+{
+    public static class ClassPolitike
+    {
+        public static PolitikeRes GetPolitike(PolitikeReq politikeReq, List<PolitikeExpanded> politike)
+        {
+            List<PolitikeDTO> list =
+            [
+
+                .. politike
+                    .Where((Func<PolitikeExpanded, bool>)(d => d.Start <= politikeReq.DateTime && d.Kraj >= politikeReq.DateTime && d.Aktivno))
+                    .Where(new Func<PolitikeExpanded, bool>(d =>
+                        (d.PolArtikliList.Any(new Func<int, bool>(x => x == politikeReq.ArtikalId)) || d.PolArtikliList.Count == 0) &&
+                        (d.PolAtribut1List.Any(new Func<string, bool>(x => x == politikeReq.ArtikalAtribut1)) || d.PolAtribut1List.Count == 0) &&
+                        (d.PolAtribut2List.Any(new Func<string, bool>(x => x == politikeReq.ArtikalAtribut2)) || d.PolAtribut2List.Count == 0) &&
+                        (d.PolGrupeList.Any(new Func<int, bool>(x => x == politikeReq.GrupaId)) || d.PolGrupeList.Count == 0) &&
+                        (d.PolPartneriList.Any(x => x == politikeReq.PartnerId) || d.PolPartneriList.Count == 0) &&
+                        (d.PolProizvodjacList.Any(x => x == politikeReq.ProizvodjacId) || d.PolProizvodjacList.Count == 0) &&
+                        (d.PolSkladistaList.Any(new Func<int, bool>(x => x == politikeReq.SkladisteId)) || d.PolSkladistaList.Count == 0) &&
+                        (d.PolTipPartneraList.Any(new Func<string, bool>(x => x == politikeReq.TipPartnera)) || d.PolTipPartneraList.Count == 0)))
+                    .OrderByDescending<PolitikeExpanded, int>(new Func<PolitikeExpanded, int>(x => x.Prioritet))
+                    .ThenByDescending<PolitikeExpanded, string>(new Func<PolitikeExpanded, string>(x => x.PolArtikli))
+                    .ThenByDescending<PolitikeExpanded, string>(new Func<PolitikeExpanded, string>(x => x.PolPartneri))
+                    .ThenByDescending<PolitikeExpanded, string>(new Func<PolitikeExpanded, string>(x => x.PolTipPartnera))
+                    .ThenByDescending<PolitikeExpanded, string>(new Func<PolitikeExpanded, string>(x => x.PolGrupe))
+                    .ThenByDescending<PolitikeExpanded, string>(new Func<PolitikeExpanded, string>(x => x.PolProizvodjac))
+                    .Select<PolitikeExpanded, PolitikeDTO>(new Func<PolitikeExpanded, PolitikeDTO>(x => x))
+            ];
+            decimal popust1 = 0.0M;
+            decimal popust2 = 0.0M;
+            decimal popust3 = 0.0M;
+            decimal popust4 = 0.0M;
+            string naziv1 = "";
+            string naziv2 = "";
+            string naziv3 = "";
+            string naziv4 = "";
+            bool prekini = false;
+            foreach (PolitikeDTO pol in list)
+            {
+                prekini = false;
+                switch (pol.Prioritet)
+                {
+                    case 1:
+                        naziv1 = pol.Naziv;
+                        popust1 = CalculatePopust(politikeReq, pol);
+                        break;
+                    case 2:
+                        naziv2 = pol.Naziv;
+                        popust2 = CalculatePopust(politikeReq, pol);
+                        break;
+                    case 3:
+                        naziv3 = pol.Naziv;
+                        popust3 = CalculatePopust(politikeReq, pol);
+                        break;
+                    case 4:
+                        naziv4 = pol.Naziv;
+                        popust4 = CalculatePopust(politikeReq, pol);
+                        break;
+                    case 0:
+                        DateTime start = pol.Start;
+                        if (start.TimeOfDay > DateTime.Now.TimeOfDay)
+                        {
+                            start = pol.Kraj;
+                            if (start.TimeOfDay < DateTime.Now.TimeOfDay)
+                            {
+                                prekini = true;
+                                naziv1 = pol.Naziv;
+                                popust1 = CalculatePopust(politikeReq, pol);
+                            }
+                            break;
+                        }
+                        break;
+                }
+                if (prekini)
+                {
+                    break;
+                }
+            }
+            decimal popust01 = SF.FMDec(popust1, 2);
+            decimal popust02 = SF.FMDec(popust2, 2);
+            decimal popust03 = SF.FMDec(popust3, 2);
+            decimal popust04 = SF.FMDec(popust4, 2);
+            decimal ukupanPopust = SF.FMDec(RacunajUkupniPopust(popust01, popust02, popust03, popust04), 2);
+            return new PolitikeRes()
+            {
+                Popust01 = popust01,
+                Popust02 = popust02,
+                Popust03 = popust03,
+                Popust04 = popust04,
+                UkupanPopust = ukupanPopust,
+                Naziv01 = naziv1,
+                Naziv02 = naziv2,
+                Naziv03 = naziv3,
+                Naziv04 = naziv4
+            };
+        }
+
+        public static decimal RacunajUkupniPopust(decimal p1, decimal p2, decimal p3, decimal p4 = 0.0M) => 100.0M - (1.0M - (p1 + p2) / 100.0M) * (1.0M - p3 / 100.0M) * (1.0M - p4 / 100.0M) * 100.0M;
+
+        private static decimal CalculatePopust(PolitikeReq politikeReq, PolitikeDTO pol)
+        {
+            decimal popust = 0.0M;
+            switch ((GlobalEnums.PolitikeTip)pol.Tip)
+            {
+                case GlobalEnums.PolitikeTip.Popust:
+                    popust = pol.Popust;
+                    break;
+                case GlobalEnums.PolitikeTip.Marza:
+                    if (politikeReq.VPC != decimal.Zero)
+                    {
+                        popust = 100.0M * (1.0M - politikeReq.NC * (1.0M + pol.Popust / 100.0M) / politikeReq.VPC);
+                        popust = SF.FMDec(popust, 2);
+                        break;
+                    }
+                    break;
+                case GlobalEnums.PolitikeTip.PopustIznos:
+                    if (politikeReq.VPC != decimal.Zero && politikeReq.MPC != decimal.Zero)
+                    {
+                        popust = pol.Popust / (politikeReq.VS == GlobalEnums.VrstaSkladista.MP ? politikeReq.MPC : politikeReq.VPC) * 100.0M;
+                        popust = SF.FMDec(popust, 2);
+                        break;
+                    }
+                    break;
+            }
+            return popust;
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace lorneTra.Shared.DtoAPI.Robno
+{
+    public record VnNalogResponseDTO(int vnId, string nalog);
+}

@@ -1,0 +1,125 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace lorneTra.Shared.DtoAPI.Robno
+{
+    public record SkladisteDTO
+    {
+        public int Id { get; init; }           // SkladisteId
+        public int BrojSkladista { get; set; }
+
+        [MaxLength(50)]
+        public string Naziv { get; init; } = null!;
+
+        // Računovodstveni konti (obavezni su – u DB su [KontoRobaId] INT NOT NULL itd.)
+        #region Računovodstveni konti
+
+        public int KontoRobaId { get; init; }
+        public int KontoProizvodId { get; init; }
+        public int KontoMarzaRobaId { get; init; }
+        public int KontoMarzaProizvodId { get; init; }
+        public int KontoNabavnaRobaId { get; init; }
+        public int KontoNabavnaProizvodId { get; init; }
+        public int KontoRealizacijaRobaId { get; init; }
+        public int KontoRealizacijaProizvodId { get; init; }
+        public int KontoVisakRobaId { get; init; }
+        public int KontoVisakProizvodId { get; init; }
+        public int KontoManjakRobaId { get; init; }
+        public int KontoManjakProizvodId { get; init; }
+        public int KontoInternaRobaId { get; init; }
+        public int KontoInternaProizvodId { get; init; }
+        public int KontoKaloRobaId { get; init; }
+        public int KontoKaloProizvodId { get; init; }
+
+        // Opcioni konti (mogu biti NULL u bazi)
+        public int? KontoObarcunNabavkeRobaId { get; init; }
+        public int? KontoObarcunNabavkeProizvodId { get; init; }
+
+        public int KontoTrosakBodovaId { get; init; }
+        public int KontoUkalPorezRobaId { get; init; }
+        public int KontoUkalPorezProizvodId { get; init; }
+        public int KontoPredporezId { get; init; }
+
+        public int KontoIzlazniPDVObavezId { get; set; }
+        public int KontoIzlazniPDVNeobavezId { get; set; }
+        public int KontoIzlazniPDVInterniId { get; set; }
+        public int KontoIzlazniPDVAvansniId { get; set; }
+
+
+        // ---- konti za proizvodnju (opcioni) ----
+        public int? KontoProizvodnjaUTokuId { get; init; }
+        public int? KontoTrosakSirovinaId { get; init; }
+        public int? KontoPovecanjeZalihaId { get; init; }
+        public int? KontoSmanjenjeZalihaId { get; init; }
+
+        #endregion
+
+
+        #region Adresa i kontakt
+        [MaxLength(150)]
+        public string? NazivFirme { get; init; }
+        public int GradId { get; init; }
+        [MaxLength(50)]
+        public string? Adresa { get; init; }
+        [MaxLength(20)]
+        public string? Telefon { get; init; }
+        [MaxLength(20)]
+        public string? Fax { get; init; }
+        [MaxLength(50)]
+        public string? WebPage { get; init; }
+        [MaxLength(50)]
+        public string? Email { get; init; }
+        [MaxLength(50)]
+        public string? OvlastenaOsoba { get; init; }
+        [MaxLength(30)]
+        public string? Banka { get; init; }
+        [MaxLength(20)]
+        public string? Racun { get; init; }
+        [MaxLength(13)]
+        public string? JIB { get; init; }
+        [MaxLength(13)]
+        public string? PIB { get; init; }
+        [MaxLength(100)]
+        public string? Sud { get; init; }
+        #endregion
+
+        #region Formule i logo
+        [MaxLength(30)]
+        public string? FormulaBrojcanika { get; init; }
+        public int ObrJedinicaId { get; init; }
+        [MaxLength(50)]
+        public string? LogoHeader { get; init; }
+        [MaxLength(50)]
+        public string? LogoFooter { get; init; }
+        public short VisinaHeader { get; init; }
+        public short VisinaFooter { get; init; }
+        #endregion
+
+        #region POS PROMO
+        public short POSVagaZnak { get; init; } = -1;
+        public bool POSPologSeKoristi { get; init; }
+        public decimal POSIznosPologa { get; init; }
+        public int? POSPromoPartnerId { get; init; }
+        public int? POSPromoSkladisteId { get; init; }
+        public bool POSZakljucenjeSmjeneSvima { get; init; }
+        public bool POSKuponZaAkcije { get; init; }
+        public decimal POSIznosRacunaZaKupone { get; init; }
+        #endregion
+
+        #region Vrsta i status
+        public byte VrstaSkladista { get; init; } = 0; // 0 = Normal
+        public bool VeleprodajaVPC { get; init; } = false;
+        public bool Aktivno { get; init; } = true;
+        public bool IsWebSkladiste { get; init; } = false; // 1 = Web servis skladiste
+        public bool FiskaliziraSe { get; init; } = true;
+        public bool SlobodnoZaokruzivanje { get; init; } = false;
+        #endregion
+
+        #region Ostatno
+        public int? Slika { get; init; }
+        [MaxLength(30)]
+        public string? Boja { get; init; }
+        [MaxLength(100)]
+        public string? Tag { get; init; }
+        #endregion
+    }
+}

@@ -1,0 +1,8 @@
+namespace lorneTra.Shared.DtoAPI.Robno;
+
+public record StanjeArtiklaReq
+{
+    public int ArtikalId { get; init; }
+    public DateTime NaDan { get; init; }
+    public int SkladisteId { get; init; }
+}

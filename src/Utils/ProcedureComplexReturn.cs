@@ -1,0 +1,9 @@
+namespace lorneTra.Shared.Misc
+{
+    public class ProcedureComplexReturn
+    {
+        public int BrojRekorda { get; set; }
+        public byte[] Rekordi { get; set; }
+
+    }
+}

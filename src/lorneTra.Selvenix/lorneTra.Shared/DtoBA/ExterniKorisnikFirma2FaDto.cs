@@ -1,0 +1,13 @@
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics.CodeAnalysis;
+
+namespace lorneTra.Shared.DtoBA {
+    [SuppressMessage("ReSharper", "InconsistentNaming")]
+    public class ExterniKorisnikFirma2FaDto: ExterniKorisnikFirmaDto {
+        public bool rememberMe { get; set; }
+
+        [Required(ErrorMessage = "Kljuc je obavezan.")]
+        public string authKey { get; set; } = string.Empty;
+
+    }
+}

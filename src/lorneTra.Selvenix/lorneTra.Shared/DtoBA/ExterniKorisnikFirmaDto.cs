@@ -1,0 +1,10 @@
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics.CodeAnalysis;
+
+namespace lorneTra.Shared.DtoBA {
+    [SuppressMessage("ReSharper", "InconsistentNaming")]
+    public class ExterniKorisnikFirmaDto: ExterniKorisnikDto {
+        [Required(ErrorMessage = "Firma je obavezna.")]
+        public int FirmaID { get; set; }
+    }
+}

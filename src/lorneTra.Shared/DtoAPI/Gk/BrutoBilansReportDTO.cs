@@ -1,0 +1,32 @@
+namespace lorneTra.Shared.DtoAPI.Gk;
+
+public class BrutoBilansReportDTO
+{
+    public string Klasa { get; set; }
+
+    public string Dva { get; set; }
+
+    public string Tri { get; set; }
+
+    public string Sifra { get; set; }
+
+    public string Naziv { get; set; }
+
+    public decimal D1 { get; set; }
+
+    public decimal P1 { get; set; }
+
+    public decimal S1 { get; set; }
+
+    public decimal D2 { get; set; }
+
+    public decimal P2 { get; set; }
+
+    public decimal S2 { get; set; }
+
+    public decimal D3 { get; set; }
+
+    public decimal P3 { get; set; }
+
+    public decimal S3 { get; set; }
+}

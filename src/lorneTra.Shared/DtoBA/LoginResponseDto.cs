@@ -1,0 +1,4 @@
+namespace lorneTra.Shared.DtoBA
+{
+    public record LoginResponseDto(string odgovor, int status) { }
+}

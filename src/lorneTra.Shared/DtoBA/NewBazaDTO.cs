@@ -1,0 +1,17 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace lorneTra.Shared.DtoBA
+{
+    public record NewBazaDTO
+    {
+
+        [MaxLength(100)]
+                    public int UriListId { get; set; } 
+                    public string FriendlyName { get; set; } = null;
+                    public bool IsShared { get; set; } = false;
+
+        public bool NaAzuru { get; set; } 
+
+        public int VrstaFirme { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace lorneTra.Shared.DtoAPI.StalnaSredstva;
+
+public record SSMasterKarticaDTO : SSMasterDTO
+{
+    public string? PartnerDobavljacNaziv { get; init; }
+}

@@ -1,0 +1,19 @@
+using lorneTra.Shared.DtoAPI.Plate.TrainingPlate;
+
+namespace lorneTra.Shared.DtoAPI.Plate;
+
+public record EvidencijaZaPlateDTO : EvidencijaTreeDTO
+{
+   
+    public EvidencijaZaPlateDTO() 
+    {
+        
+    }
+
+    public EvidencijaZaPlateDTO(EvidencijaTreeDTO original) : base(original)
+    {
+
+    }
+
+    public int Entitet { get; init; } 
+}

@@ -1,0 +1,8 @@
+namespace lorneTra.Shared.DtoAPI.Gk;
+
+public record PrihodRashodDTO
+{
+    public int VlasnikId { get; init; }
+
+    public List<PrihodRashodStavka> Stavke { get; init; }
+}
