@@ -18,5 +18,8 @@ public enum AmiLicencaRezultat : short
 	FirmaNemaAmiLicencu = 3,
 
 	/// <summary>Licenca oduzeta.</summary>
-	LicencaOduzeta = 4
+	LicencaOduzeta = 4,
+
+	/// <summary>Uređaj već ima licencu.</summary>
+	VecImaLicencu = 5
 }

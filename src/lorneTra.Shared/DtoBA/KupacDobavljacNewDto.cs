@@ -1,4 +1,3 @@
-using lorneTra.Shared.Models;
 using System;
 using System.ComponentModel.DataAnnotations;
 

@@ -73,7 +73,8 @@ namespace lorneTra.Shared.Misc
             Kupac = 1,
             Dobavljac = 2,
             KupacDobavljac = 3,
-            StalnaSredstva = 4
+            StalnaSredstva = 4,
+            AnalizaRizikaKupacaList = 5
         }
 
         public enum GKPrava : short

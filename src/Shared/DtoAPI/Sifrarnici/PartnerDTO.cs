@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using lorneTra.Shared.DtoAPI.Sifrarnici.Prenos;
 
 namespace lorneTra.Shared.DtoAPI.Sifrarnici
 {
@@ -63,7 +64,7 @@ namespace lorneTra.Shared.DtoAPI.Sifrarnici
         private readonly string? _tag;
         private DateTime _created;
         private DateTime? _lastModified;
-        private ZaposleniDTO _zaposleni;
+        private ZaposleniPrenosDTO _zaposleni;
         private List<PartneriObracunskeJediniceDTO> _partneriObracunskaJedinica;
 
         #endregion
@@ -226,7 +227,7 @@ namespace lorneTra.Shared.DtoAPI.Sifrarnici
             set => _lastModified = value;
         }
 
-        public ZaposleniDTO Zaposleni
+        public ZaposleniPrenosDTO Zaposleni
         {
             get => _zaposleni;
             set => _zaposleni = value;

@@ -1,4 +1,3 @@
-using lorneTra.Shared.Database.Robno;
 using System.ComponentModel.DataAnnotations;
 
 namespace lorneTra.Shared.DtoAPI.Robno

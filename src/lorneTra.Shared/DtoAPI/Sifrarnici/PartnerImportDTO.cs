@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
-using lorneTra.Shared.AppTypes.Export;
+using lorneTra.Shared.DtoAPI.Sifrarnici.Prenos;
 
 namespace lorneTra.Shared.DtoAPI.Sifrarnici
 {
@@ -146,6 +146,6 @@ namespace lorneTra.Shared.DtoAPI.Sifrarnici
         public DateTime Created { get; set; }
         public DateTime? LastModified { get; set; }
 
-        public ZaposleniDTO Zaposleni { get; set; }
+        public ZaposleniPrenosDTO Zaposleni { get; set; }
     }
 }

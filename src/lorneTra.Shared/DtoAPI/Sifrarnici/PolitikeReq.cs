@@ -1,5 +1,5 @@
 using System.ComponentModel.DataAnnotations;
-using lorneTra.Shared.Misc.GlobalEnums;
+using static lorneTra.Shared.Misc.GlobalEnums;
 
 namespace lorneTra.Shared.DtoAPI.Sifrarnici;
 

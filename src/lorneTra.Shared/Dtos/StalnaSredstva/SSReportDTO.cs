@@ -1,4 +1,3 @@
-using lorneTra.Shared.Serialization;
 using System.Text.Json.Serialization;
 
 namespace lorneTra.Shared.DtoAPI.StalnaSredstva;

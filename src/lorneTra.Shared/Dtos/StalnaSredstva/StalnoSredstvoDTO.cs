@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using lorneTra.Shared.Serialization;
 using System.Text.Json.Serialization;
 
 

@@ -1,4 +1,3 @@
-using lorneTra.Shared.DtoAPI.Plate.TrainingPlate;
 
 namespace lorneTra.Shared.DtoAPI.Plate;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Text.Json.Serialization;
 using System.ComponentModel.DataAnnotations;
-using CsvImport.DataAnnotation;
 
 namespace lorneTra.Shared.DtoAPI.Gk
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Application.Shared.DtoAPI.BLPrint.Reports;
 using lorneTra.Shared.Misc;
 
 namespace lorneTra.Shared.DtoAPI.Gk

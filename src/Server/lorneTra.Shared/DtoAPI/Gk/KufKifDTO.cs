@@ -1,4 +1,3 @@
-using Application.Shared.Misc.Attributes;
 using lorneTra.Shared.Misc;
 using System;
 

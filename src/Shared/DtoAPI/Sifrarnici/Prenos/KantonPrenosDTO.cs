@@ -47,5 +47,5 @@ public record KantonPrenosDTO
 
     public int OldId { get; init; }
 
-    public List<GradPrenosDTO>? Gradovi { get; init; }
+    public List<GradDTO>? Gradovi { get; init; }
 }

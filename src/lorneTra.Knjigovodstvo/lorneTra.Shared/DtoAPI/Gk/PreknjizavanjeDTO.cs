@@ -1,4 +1,3 @@
-using lorneTra.Shared.DtoAPI.Deonice;
 
 namespace lorneTra.Shared.DtoAPI.Gk
 {

@@ -1,4 +1,3 @@
-using lorneTra.Shared.DtoAPI.Sifrarnici.Zaposleni;
 using System.ComponentModel.DataAnnotations;
 
 namespace lorneTra.Shared.DtoAPI.Sifrarnici.Prenos;

@@ -1,4 +1,3 @@
-using Sve.Shared.Support;
 using System;
 using System.ComponentModel.DataAnnotations;
 

@@ -1,4 +1,3 @@
-using Sve.Shared.Support;
 using System.ComponentModel.DataAnnotations;
 
 namespace lorneTra.Shared.DtoAPI.Sifrarnici.Import;

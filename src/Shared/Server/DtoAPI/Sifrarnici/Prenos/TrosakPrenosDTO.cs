@@ -1,4 +1,3 @@
-using lorneTra.Shared.DtoAPI.Bilans.Troskovi;
 using System.ComponentModel.DataAnnotations;
 
 namespace lorneTra.Shared.DtoAPI.Sifrarnici.Prenos;

@@ -1,4 +1,3 @@
-using lorneTra.Shared.Helper.Extensions;
 using System;
 using System.ComponentModel.DataAnnotations;
 
