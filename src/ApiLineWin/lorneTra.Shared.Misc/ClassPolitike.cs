@@ -64,10 +64,10 @@ namespace lorneTra.Shared.Misc
                         break;
                     case 0:
                         DateTime start = pol.Start;
-                        if (start.TimeOfDay > DateTime.Now.TimeOfDay)
+                        if (start.TimeOfDay <= DateTime.Now.TimeOfDay)
                         {
                             start = pol.Kraj;
-                            if (start.TimeOfDay < DateTime.Now.TimeOfDay)
+                            if (start.TimeOfDay >= DateTime.Now.TimeOfDay)
                             {
                                 prekini = true;
                                 naziv1 = pol.Naziv;

@@ -4,9 +4,11 @@ public class RacunDTO
 {
     public RacunDTO() { }
 
+    private readonly DateTime? _datumDo;
+
     public RacunDTO(DateTime? DatumDo)
     {
-        DaniKasnjenja = (DatumDo.Value - DPO).Days;
+        _datumDo = DatumDo;
     }
 
     /// <summary>
@@ -74,8 +76,14 @@ public class RacunDTO
     /// </summary>
     public int? VezniId { get; init; }
 
+    private readonly int? _daniKasnjenja;
+
     /// <summary>
     /// Koliko je dana kasnjenja po DPO
     /// </summary>
-    public int DaniKasnjenja { get; init; }
+    public int DaniKasnjenja
+    {
+        get => _daniKasnjenja ?? (_datumDo.HasValue ? (_datumDo.Value - DPO).Days : 0);
+        init => _daniKasnjenja = value;
+    }
 }
