@@ -1,6 +1,9 @@
+using System.ComponentModel.DataAnnotations;
 using System.Text.Json;
+using lorneTra.Shared.DtoAPI.Gk.Import;
 using lorneTra.Shared.DtoAPI.Sifrarnici;
 using lorneTra.Shared.DtoAPI.Sifrarnici.Prenos;
+using lorneTra.Shared.DtoBA;
 using lorneTra.Shared.Misc;
 
 namespace lorneTra.Shared.Tests;
@@ -55,5 +58,22 @@ public class SharedTests
         Assert.Equal((5, 1.25m, true, "Racunovodja"), (p.Zaposleni.PartnerId, p.Zaposleni.KoefPlate, p.Zaposleni.IsVlasnik, p.Zaposleni.RadnoMjesto));
         Assert.Equal(partner.PartneriObracunskaJedinice, p.PartneriObracunskaJedinice);
         Assert.Equal(politika, JsonSerializer.Deserialize<PolitikeDTO>(JsonSerializer.Serialize(politika, opcije), opcije));
+    }
+
+    [Fact]
+    public void ValidacijaModelaDTO()
+    {
+        static bool Ispravan(object model) =>
+            Validator.TryValidateObject(model, new ValidationContext(model), [], validateAllProperties: true);
+
+        Assert.True(Ispravan(new GKImportDTO
+        {
+            PartnerId = 1234567, DatumNaloga = DateTime.Today, Dokument = "UF-1", DatumDokumenta = DateTime.Today,
+            Opis = "Ulazna faktura", Dpo = DateTime.Today, Entitet = 0, AVR = false,
+            VrstaUnosa = default, SkladisteId = 1, Knjizeno = false
+        }));
+        Assert.True(Ispravan(new PartnerPrenosDTO { Sifra = "P1", Tip = 1 }));
+        Assert.True(Ispravan(new NewBazaDTO { UriListId = 1, FriendlyName = "Baza 2026" }));
+        Assert.False(Ispravan(new NewBazaDTO { UriListId = 1, FriendlyName = new string('x', 101) }));
     }
 }

@@ -5,8 +5,8 @@ namespace lorneTra.Shared.DtoBA
     public record NewBazaDTO
     {
 
-        [MaxLength(100)]
                     public int UriListId { get; set; } 
+                    [MaxLength(100)]
                     public string FriendlyName { get; set; } = null;
                     public bool IsShared { get; set; } = false;
 

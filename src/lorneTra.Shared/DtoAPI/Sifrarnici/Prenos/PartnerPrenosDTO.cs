@@ -20,7 +20,6 @@ public class PartnerPrenosDTO
     [MaxLength(150)]
     public string? Naziv { get; init; }
 
-    [MaxLength(4)]
     public int Tip { get; init; }
 
     [MaxLength(50)]

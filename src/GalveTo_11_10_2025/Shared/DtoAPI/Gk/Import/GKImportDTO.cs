@@ -30,7 +30,6 @@ namespace lorneTra.Shared.DtoAPI.Gk.Import
 
         public int VNId { get; set; }
 
-        [MaxLength(6)]
         public int PartnerId { get; set; }
 
         [DTO("Datum Naloga (Datum yyyy-MM-dd)", zaImport = true, ObaveznoNovi = true, ObaveznoUpdate = true)]
