@@ -14,23 +14,22 @@ namespace lorneTra.Shared.Misc
             [
 
                 .. politike
-                    .Where((Func<PolitikeExpanded, bool>)(d => d.Start <= politikeReq.DateTime && d.Kraj >= politikeReq.DateTime && d.Aktivno))
-                    .Where(new Func<PolitikeExpanded, bool>(d =>
-                        (d.PolArtikliList.Any(new Func<int, bool>(x => x == politikeReq.ArtikalId)) || d.PolArtikliList.Count == 0) &&
-                        (d.PolAtribut1List.Any(new Func<string, bool>(x => x == politikeReq.ArtikalAtribut1)) || d.PolAtribut1List.Count == 0) &&
-                        (d.PolAtribut2List.Any(new Func<string, bool>(x => x == politikeReq.ArtikalAtribut2)) || d.PolAtribut2List.Count == 0) &&
-                        (d.PolGrupeList.Any(new Func<int, bool>(x => x == politikeReq.GrupaId)) || d.PolGrupeList.Count == 0) &&
+                    .Where(d => d.Start <= politikeReq.DateTime && d.Kraj >= politikeReq.DateTime && d.Aktivno)
+                    .Where(d =>
+                        (d.PolArtikliList.Any(x => x == politikeReq.ArtikalId) || d.PolArtikliList.Count == 0) &&
+                        (d.PolAtribut1List.Any(x => x == politikeReq.ArtikalAtribut1) || d.PolAtribut1List.Count == 0) &&
+                        (d.PolAtribut2List.Any(x => x == politikeReq.ArtikalAtribut2) || d.PolAtribut2List.Count == 0) &&
+                        (d.PolGrupeList.Any(x => x == politikeReq.GrupaId) || d.PolGrupeList.Count == 0) &&
                         (d.PolPartneriList.Any(x => x == politikeReq.PartnerId) || d.PolPartneriList.Count == 0) &&
                         (d.PolProizvodjacList.Any(x => x == politikeReq.ProizvodjacId) || d.PolProizvodjacList.Count == 0) &&
-                        (d.PolSkladistaList.Any(new Func<int, bool>(x => x == politikeReq.SkladisteId)) || d.PolSkladistaList.Count == 0) &&
-                        (d.PolTipPartneraList.Any(new Func<string, bool>(x => x == politikeReq.TipPartnera)) || d.PolTipPartneraList.Count == 0)))
-                    .OrderByDescending<PolitikeExpanded, int>(new Func<PolitikeExpanded, int>(x => x.Prioritet))
-                    .ThenByDescending<PolitikeExpanded, string>(new Func<PolitikeExpanded, string>(x => x.PolArtikli))
-                    .ThenByDescending<PolitikeExpanded, string>(new Func<PolitikeExpanded, string>(x => x.PolPartneri))
-                    .ThenByDescending<PolitikeExpanded, string>(new Func<PolitikeExpanded, string>(x => x.PolTipPartnera))
-                    .ThenByDescending<PolitikeExpanded, string>(new Func<PolitikeExpanded, string>(x => x.PolGrupe))
-                    .ThenByDescending<PolitikeExpanded, string>(new Func<PolitikeExpanded, string>(x => x.PolProizvodjac))
-                    .Select<PolitikeExpanded, PolitikeDTO>(new Func<PolitikeExpanded, PolitikeDTO>(x => x))
+                        (d.PolSkladistaList.Any(x => x == politikeReq.SkladisteId) || d.PolSkladistaList.Count == 0) &&
+                        (d.PolTipPartneraList.Any(x => x == politikeReq.TipPartnera) || d.PolTipPartneraList.Count == 0))
+                    .OrderByDescending(x => x.Prioritet)
+                    .ThenByDescending(x => x.PolArtikli)
+                    .ThenByDescending(x => x.PolPartneri)
+                    .ThenByDescending(x => x.PolTipPartnera)
+                    .ThenByDescending(x => x.PolGrupe)
+                    .ThenByDescending(x => x.PolProizvodjac)
             ];
             decimal popust1 = 0.0M;
             decimal popust2 = 0.0M;
@@ -63,17 +62,14 @@ namespace lorneTra.Shared.Misc
                         popust4 = CalculatePopust(politikeReq, pol);
                         break;
                     case 0:
-                        DateTime start = pol.Start;
-                        if (start.TimeOfDay <= DateTime.Now.TimeOfDay)
+                        if (pol.Start.TimeOfDay <= DateTime.Now.TimeOfDay)
                         {
-                            start = pol.Kraj;
-                            if (start.TimeOfDay >= DateTime.Now.TimeOfDay)
+                            if (pol.Kraj.TimeOfDay >= DateTime.Now.TimeOfDay)
                             {
                                 prekini = true;
                                 naziv1 = pol.Naziv;
                                 popust1 = CalculatePopust(politikeReq, pol);
                             }
-                            break;
                         }
                         break;
                 }
@@ -116,7 +112,6 @@ namespace lorneTra.Shared.Misc
                     {
                         popust = 100.0M * (1.0M - politikeReq.NC * (1.0M + pol.Popust / 100.0M) / politikeReq.VPC);
                         popust = SF.FMDec(popust, 2);
-                        break;
                     }
                     break;
                 case GlobalEnums.PolitikeTip.PopustIznos:
@@ -124,7 +119,6 @@ namespace lorneTra.Shared.Misc
                     {
                         popust = pol.Popust / (politikeReq.VS == GlobalEnums.VrstaSkladista.MP ? politikeReq.MPC : politikeReq.VPC) * 100.0M;
                         popust = SF.FMDec(popust, 2);
-                        break;
                     }
                     break;
             }
