@@ -45,14 +45,14 @@ public record UgovoriODjeluDTO
 
     // Computed properties
     [JsonIgnore]
-    public decimal NaknadaVoda => Entitet == 0 ? SF.FMDec(Neto * VodaPosto / 100, 2) : 0;
+    public decimal NaknadaVoda => Entitet == (short)GlobalEnums.Entitet.Federacija ? SF.FMDec(Neto * VodaPosto / 100, 2) : 0;
 
     [JsonIgnore]
-    public decimal NaknadaNepogode => Entitet == 0 ? SF.FMDec(Neto * NepogodePosto / 100, 2) : 0;
+    public decimal NaknadaNepogode => Entitet == (short)GlobalEnums.Entitet.Federacija ? SF.FMDec(Neto * NepogodePosto / 100, 2) : 0;
 
     public decimal Bruto2
     {
-        get => _bruto2 ?? (Entitet == 0 ? SF.FMDec(Bruto + PioIznos + NaknadaNepogode + NaknadaVoda, 2) : Bruto);
+        get => _bruto2 ?? (Entitet == (short)GlobalEnums.Entitet.Federacija ? SF.FMDec(Bruto + PioIznos + NaknadaNepogode + NaknadaVoda, 2) : Bruto);
         init => _bruto2 = value;
     }
 }

@@ -85,9 +85,9 @@ namespace lorneTra.Shared.DtoAPI.Plate
         public decimal Osnovica => SF.FMDec(Bruto - OlaksicaIznos, 2);
         public decimal PioIznos => SF.FMDec(Osnovica * PioPosto / 100, 2);
         public decimal ZdrIznos => SF.FMDec(Osnovica * ZdrPosto / 100, 2);
-        public decimal OsnovicaPoreza => SF.FMDec(Entitet != 0 ? Osnovica - PioIznos - ZdrIznos : Osnovica - ZdrIznos, 2);
+        public decimal OsnovicaPoreza => SF.FMDec(Entitet != (short)GlobalEnums.Entitet.Federacija ? Osnovica - PioIznos - ZdrIznos : Osnovica - ZdrIznos, 2);
         public decimal PorezIznos => SF.FMDec(OsnovicaPoreza * PorezPosto / 100, 2);
-        public decimal Neto => Entitet != 0 ? SF.FMDec(Bruto - ZdrIznos - PioIznos - PorezIznos, 2) : SF.ZaokruziNaCijeliAko01ili99(SF.FMDec(Bruto - ZdrIznos - PorezIznos, 2), 0.01m, 0.99m);
+        public decimal Neto => Entitet != (short)GlobalEnums.Entitet.Federacija ? SF.FMDec(Bruto - ZdrIznos - PioIznos - PorezIznos, 2) : SF.ZaokruziNaCijeliAko01ili99(SF.FMDec(Bruto - ZdrIznos - PorezIznos, 2), 0.01m, 0.99m);
 
         public UgovoriODjeluImportDTO() { }
     }

@@ -11,7 +11,7 @@ namespace lorneTra.Shared.DtoAPI.Sifrarnici
         public bool Predracun { get; init; }
         public bool Aktivno { get; init; }
         /// <summary>
-        /// Dodatak na tag kolone, kako bi se grupisali tagovi kojima se oznacavaju odreÄ‘ene stvari. 
+        /// Dodatak na tag kolone, kako bi se grupisali tagovi kojima se oznacavaju određene stvari. 
         /// Grupisanje ! 
         /// </summary>
         [MaxLength(100)]
