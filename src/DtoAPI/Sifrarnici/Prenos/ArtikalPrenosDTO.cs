@@ -107,7 +107,7 @@ public record ArtikalPrenosDTO
     public int DaniTrajanja { get; init; }
 
     /// <summary>
-    /// Detaljan opis artikla u HMTL formatu.
+    /// Detaljan opis artikla u HTML formatu.
     /// </summary>
     [MaxLength(4000)]
     public string HtmlOpis { get; init; } = null!;
