@@ -4,7 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 namespace lorneTra.Shared.DtoBA {
     [SuppressMessage("ReSharper", "InconsistentNaming")]
     public class ExterniKorisnikFirmaDto: ExterniKorisnikDto {
-        [Required(ErrorMessage = "Firma je obavezna.")]
+        [Range(1, int.MaxValue, ErrorMessage = "Firma je obavezna.")]
         public int FirmaID { get; set; }
     }
 }

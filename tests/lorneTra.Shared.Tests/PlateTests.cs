@@ -49,6 +49,9 @@ public class PlateTests
 
         Assert.Equal(77m, rekap.PIOF);
         Assert.Equal(122m, rekap.DoprinosiF);
+
+        var zadano = new GodisnjiRekapitulacijaDTO(Kesa with { Bruto2 = 1200m, Masa = 1250m, NetoSaPorezom = 680m });
+        Assert.Equal((1200m, 1250m, 680m), (zadano.Bruto2, zadano.Masa, zadano.NetoSaPorezom));
     }
 
     private static UgovoriODjeluImportDTO Ugovor(short entitet, decimal bruto, decimal olaksica, decimal pio, decimal zdr, decimal porez) => new()

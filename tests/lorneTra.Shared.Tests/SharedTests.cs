@@ -58,6 +58,9 @@ public class SharedTests
         Assert.Equal((5, 1.25m, true, "Racunovodja"), (p.Zaposleni.PartnerId, p.Zaposleni.KoefPlate, p.Zaposleni.IsVlasnik, p.Zaposleni.RadnoMjesto));
         Assert.Equal(partner.PartneriObracunskaJedinice, p.PartneriObracunskaJedinice);
         Assert.Equal(politika, JsonSerializer.Deserialize<PolitikeDTO>(JsonSerializer.Serialize(politika, opcije), opcije));
+
+        var barkod = new BarkodDTO { Sifra = "3870001", ArtikalId = 7, Created = new DateTime(2026, 1, 5), LastModified = new DateTime(2026, 2, 1) };
+        Assert.Equal(barkod, barkod with { });
     }
 
     [Fact]
@@ -75,5 +78,7 @@ public class SharedTests
         Assert.True(Ispravan(new PartnerPrenosDTO { Sifra = "P1", Tip = 1 }));
         Assert.True(Ispravan(new NewBazaDTO { UriListId = 1, FriendlyName = "Baza 2026" }));
         Assert.False(Ispravan(new NewBazaDTO { UriListId = 1, FriendlyName = new string('x', 101) }));
+        Assert.True(Ispravan(new ExterniKorisnikFirmaDto { KorisnickoIme = "ana", KorisnikLozinka = "lozinka", FirmaID = 3 }));
+        Assert.False(Ispravan(new ExterniKorisnikFirmaDto { KorisnickoIme = "ana", KorisnikLozinka = "lozinka" }));
     }
 }

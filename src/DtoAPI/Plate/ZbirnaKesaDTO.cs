@@ -204,7 +204,7 @@ namespace lorneTra.Shared.DtoAPI.Plate
 
         public decimal Bruto2
         {
-            get => Bruto + DoprinosiF + PORN + PORV;
+            get => _bruto2 ?? (Bruto + DoprinosiF + PORN + PORV);
             init => _bruto2 = value;
         }
 
@@ -212,14 +212,14 @@ namespace lorneTra.Shared.DtoAPI.Plate
 
         public decimal Masa
         {
-            get => Bruto2 + DodaciIznos;
+            get => _masa ?? (Bruto2 + DodaciIznos);
             init => _masa = value;
         }
 
         private decimal? _netoSaPorezom;
         public decimal NetoSaPorezom
         {
-            get => Bruto - PIORadnikIznos - ZDRRadnikIznos - NEZRadnikIznos - DjecaRadnikIznos;
+            get => _netoSaPorezom ?? (Bruto - PIORadnikIznos - ZDRRadnikIznos - NEZRadnikIznos - DjecaRadnikIznos);
             init => _netoSaPorezom = value;
         }
 

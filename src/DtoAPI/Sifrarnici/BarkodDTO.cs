@@ -17,6 +17,8 @@ public record BarkodDTO : ICheckSum
 		Popust = original.Popust;
 		Opis = original.Opis;
 		Tag = original.Tag;
+		Created = original.Created;
+		LastModified = original.LastModified;
 	}
 
 	public int Id { get; set; }
